@@ -19,7 +19,7 @@ internal class QueryClass
         for (i = 0; i < servers.Length; i++)
         {
             string server = servers[i];
-            if (row.DistributionServer.ToLower() == server)
+            if (row.DistributionServer.ToLower() == server.ToLower())
             {
                 return true;
             }
