@@ -14,9 +14,8 @@ internal class QueryClass
 
     public static bool DistributionServerIn(DataAccessLayer.ProfileTable row)
     {
-        int i;
         string[] servers = DistributionServersString.Split(new string[1] { "," }, StringSplitOptions.RemoveEmptyEntries);
-        for (i = 0; i < servers.Length; i++)
+        for (int i = 0; i < servers.Length; i++)
         {
             string server = servers[i];
             if (row.DistributionServer.ToLower() == server.ToLower())
