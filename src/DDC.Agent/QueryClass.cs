@@ -14,11 +14,11 @@ internal class QueryClass
 
     public static bool DistributionServerIn(DataAccessLayer.ProfileTable row)
     {
-        string[] servers = DistributionServersString.Split(new string[1] { "," }, StringSplitOptions.RemoveEmptyEntries);
+        string[] servers = DistributionServersString.ToLower().Split(new[] { "," }, StringSplitOptions.RemoveEmptyEntries);
         for (int i = 0; i < servers.Length; i++)
         {
             string server = servers[i];
-            if (row.DistributionServer.ToLower() == server.ToLower())
+            if (row.DistributionServer.ToLower() == server)
             {
                 return true;
             }
